@@ -1,0 +1,30 @@
+namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
+{
+    public class Validate设备ID : AbstractValidateTypeText
+    {
+        /// <summary>
+        ///  设备ID 【匹配(模糊匹配)】
+        /// </summary>
+        public Validate设备ID()
+        {
+            _warn = "您输入的 设备ID 不正确";
+            _empty = "设备ID 不能为空";
+            _pass = "输入正常";
+            _tips = "请输入设备ID 如 02FF0007";
+            rule = "regex";
+            _pattern = @"^[\w-]{1,}\w{1,}$";
+            _IsToUpper = true;
+        }
+
+        /// <summary>
+        ///  设备ID 【匹配(模糊匹配)】
+        /// </summary>
+        public Validate设备ID(string _warn, string _empty, string _pass, string _tips)
+            : base(_warn, _empty, _pass, _tips)
+        {
+            rule = "regex";
+            _pattern = @"^[\w-]{1,}\w{1,}$";
+            _IsToUpper = true;
+        }
+    }
+}
