@@ -1,0 +1,3 @@
+using System.Web.UI;
+
+[assembly: WebResource("Fenrofen.ZH.Melverel.Validate.WebFormCheck.Resources.validate4.js", "text/javascript")]
