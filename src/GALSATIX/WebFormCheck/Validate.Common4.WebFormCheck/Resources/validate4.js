@@ -28,7 +28,7 @@ var Validator = {
             var m = /^(\d{4})-(\d\d)-(\d\d)$/.exec(v), d = m && new Date(m[1], m[2] - 1, m[3]);
             return !!d && d.getMonth() == m[2] - 1 && d.getDate() == m[3];
         },
-        range: function (v, a) { return /^[+-]?\d+(\.\d+)?$/.test(v) && Validator.between(+v, a('min'), a('max')); },
+        range: function (v, a) { return Validator.rules.double.test(v) && Validator.between(+v, a('min'), a('max')); },
         qq: /^[1-9]\d{4,8}$/,
         phone: /^0\d{2,3}-\d{7,8}$/,
         mobile: /^1\d{10}$/,
@@ -73,13 +73,14 @@ var Validator = {
             var v = rule == 'Group' ? String(el.querySelectorAll(':checked').length || '') : el.value.trim();
             var r = Validator.rules[rule];
             var state = !v ? (a('require') == 'false' ? '' : 'empty') : (r.test ? r.test(v) : r(v, a)) ? 'pass' : 'warn';
+            var look = state && (state == 'pass' ? 'pass' : 'warn');
             if (has('follow')) message(el).textContent = state ? a(state) : '';
-            if (has('color')) el.style.borderColor = state ? config.color[state == 'pass' ? 'pass' : 'warn'] : '';
+            if (has('color')) el.style.borderColor = look ? config.color[look] : '';
             if (has('class')) {
                 el.classList.remove('warn', 'pass');
-                if (state) el.classList.add(state == 'pass' ? 'pass' : 'warn');
+                if (look) el.classList.add(look);
             }
-            return state == 'empty' || state == 'warn' ? a(state) : '';
+            return look == 'warn' ? a(state) : '';
         }
 
         function summary(errors) {
