@@ -1,4 +1,4 @@
-/* validate4.js  FormValidation 的客户端验证脚本 (Validator.setup 与 BaSIJY 自动补全) */
+/* validate4.js  FormValidation 的客户端验证脚本 (Validator.setup 与 Completion 自动补全) */
 var Validator = {
     // 每个 rule 值的验证: 正则或 function(值, 取属性)
     rules: {
@@ -132,7 +132,7 @@ var Validator = {
     }
 };
 
-var BaSIJY = {
+var Completion = {
     // 线路编号: 标准编号4位 + 扩展字母 如 6e -> 0006E
     LineNumComplete: function (el) {
         var v = el.value.trim().toUpperCase(), m = /^(\d{1,4})([A-Z]?)$/.exec(v);
