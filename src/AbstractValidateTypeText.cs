@@ -189,7 +189,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
                 {
                     text = "<script type=\"text/javascript\"> document.getElementById(\"" + _For + "\").onkeyup=function(){this.value=this.value.toUpperCase();}</script>";
                 }
-                return text.Replace("___FFFFoooorrr", For);
+                return text.Replace("{For}", For);
             }
         }
     }

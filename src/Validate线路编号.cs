@@ -14,7 +14,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
             rule = "regex";
             _pattern = @"^[\d]{4}[A-Z]{0,1}$";
             _IsToUpper = true;
-            IsToUpper = "<script type=\"text/javascript\"> document.getElementById(\"___FFFFoooorrr\").onchange=function(){Completion.LineNumComplete(this);}</script>";
+            IsToUpper = "<script type=\"text/javascript\"> document.getElementById(\"{For}\").onchange=function(){Completion.LineNumComplete(this);}</script>";
         }
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
             rule = "regex";
             _pattern = @"^[\d]{4}[A-Z]{0,1}$";
             _IsToUpper = true;
-            IsToUpper = "<script type=\"text/javascript\"> document.getElementById(\"___FFFFoooorrr\").onchange=function(){Completion.LineNumComplete(this);}</script>";
+            IsToUpper = "<script type=\"text/javascript\"> document.getElementById(\"{For}\").onchange=function(){Completion.LineNumComplete(this);}</script>";
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
             rule = "regex";
             _pattern = @"^[\d]{1,3}\.\d{0,5}$";
             _IsToUpper = true;
-            IsToUpper = "<script type=\"text/javascript\"> document.getElementById(\"___FFFFoooorrr\").onchange=function(){Completion.InputLONGComplete(this);}</script>";
+            IsToUpper = "<script type=\"text/javascript\"> document.getElementById(\"{For}\").onchange=function(){Completion.InputLONGComplete(this);}</script>";
         }
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
             rule = "regex";
             _pattern = @"^[\d]{1,}\.\d{0,5}$";
             _IsToUpper = true;
-            IsToUpper = "<script type=\"text/javascript\"> document.getElementById(\"___FFFFoooorrr\").onchange=function(){Completion.InputLONGComplete(this);}</script>";
+            IsToUpper = "<script type=\"text/javascript\"> document.getElementById(\"{For}\").onchange=function(){Completion.InputLONGComplete(this);}</script>";
         }
     }
 }
