@@ -94,8 +94,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
         {
             get
             {
-                string s = (string)ViewState["基本信息For"];
-                return (s == null) ? null : s;
+                return (string)ViewState["基本信息For"];
             }
 
             set { ViewState["基本信息For"] = value; }
@@ -225,8 +224,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
         {
             get
             {
-                object objos = ViewState["基本信息 可选属性 当  rule属性为 repeat 时TO可选的字段"];
-                return (objos == null) ? (null) : ((string)objos);
+                return (string)ViewState["基本信息 可选属性 当  rule属性为 repeat 时TO可选的字段"];
             }
 
             set
@@ -242,8 +240,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
         {
             get
             {
-                object objos = ViewState["基本信息 可选属性 当  rule属性为 compare 时toElement 可选的字段"];
-                return (objos == null) ? (null) : ((string)objos);
+                return (string)ViewState["基本信息 可选属性 当  rule属性为 compare 时toElement 可选的字段"];
             }
 
             set
@@ -260,8 +257,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
         {
             get
             {
-                object objos = ViewState["基本信息 可选属性 当  rule属性为 文件域和管理员用户注册可选可选的字段"];
-                return (objos == null) ? (null) : ((string)objos);
+                return (string)ViewState["基本信息 可选属性 当  rule属性为 文件域和管理员用户注册可选可选的字段"];
             }
 
             set
@@ -277,8 +273,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
         {
             get
             {
-                object objos = ViewState["基本信息 可选属性 当  rule属性为 当 parseType 不为空时 accept "];
-                return (objos == null) ? (null) : ((string)objos);
+                return (string)ViewState["基本信息 可选属性 当  rule属性为 当 parseType 不为空时 accept "];
             }
 
             set
@@ -295,8 +290,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
         {
             get
             {
-                object objos = ViewState["基本信息 可选属性 当  rule属性为 当 LimitB  "];
-                return (objos == null) ? (null) : ((string)objos);
+                return (string)ViewState["基本信息 可选属性 当  rule属性为 当 LimitB  "];
             }
 
             set
@@ -312,8 +306,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
         {
             get
             {
-                object objos = ViewState["基本信息 可选属性 当  rule属性为 当 Limit  "];
-                return (objos == null) ? (null) : ((string)objos);
+                return (string)ViewState["基本信息 可选属性 当  rule属性为 当 Limit  "];
             }
 
             set
@@ -330,8 +323,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
         {
             get
             {
-                object objos = ViewState["可选属性 当  rule属性为 regex时用于显示正则表达式"];
-                return (objos == null) ? (null) : ((string)objos);
+                return (string)ViewState["可选属性 当  rule属性为 regex时用于显示正则表达式"];
             }
 
             set
@@ -420,14 +412,11 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
         /// <returns></returns>
         private string GetColtrolID()
         {
-            string strresult = null;
-
             if (Page.Master == null)
             {
                 try
                 {
-                    strresult = Page.FindControl(For).ClientID;
-                    return strresult;
+                    return Page.FindControl(For).ClientID;
                 }
                 catch (Exception ex)
                 {
@@ -438,8 +427,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
             {
                 try
                 {
-                    strresult = FindControlPoint(For, Page.Controls).ClientID;
-                    return strresult;
+                    return FindControlPoint(For, Page.Controls).ClientID;
                 }
                 catch (Exception ex)
                 {
@@ -457,7 +445,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
 
 
             string strHtml = "";
-            if ((rule != 0 && For != null) && For != "")
+            if ((rule != ValidateTypes.NoVeri && For != null) && For != "")
             {
                 CurrentValidateObject = GetValidateTypeConvert(rule);
 
@@ -477,7 +465,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
                     }
                 }
 
-                if (输入数据时验证.ToString() == FormValidation.输入数据时验证X.输入数据时验证X.ToString())
+                if (输入数据时验证 == 输入数据时验证X.输入数据时验证X)
                 {
                     strHtml = strHtml + " require=\"false\"  ";
                 }
@@ -509,7 +497,6 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
             if (!cs.IsClientScriptBlockRegistered("Setupx"))   
             {
 
-                script = "";
                 script = @"
 <script language=""javascript"" type=""text/javascript"">
 Validator.setup(
