@@ -410,7 +410,7 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
         /// 获取运行时的控件ID
         /// </summary>
         /// <returns></returns>
-        private string GetColtrolID()
+        private string GetControlID()
         {
             if (Page.Master == null)
             {
@@ -450,8 +450,8 @@ namespace Fenrofen.ZH.Melverel.Validate.WebFormCheck
                 CurrentValidateObject = GetValidateTypeConvert(rule);
 
                 strHtml = strHtml + "<ui:v ";                              
-                strHtml = strHtml + " for=\"" + GetColtrolID() + "\" ";
-                CurrentValidateObject.For = GetColtrolID();
+                strHtml = strHtml + " for=\"" + GetControlID() + "\" ";
+                CurrentValidateObject.For = GetControlID();
 
                 PropertyInfo[] CVOProperty = CurrentValidateObject.GetType().GetProperties();
                 for (int loopi = 0; loopi < CVOProperty.Length; loopi++)
